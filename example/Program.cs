@@ -19,4 +19,5 @@ panel.Close();
 Console.WriteLine($"introduction shows {panel.gameObject.activeSelf}");
 
 new Notification().SendMessage("Start");
+OneSignal.Open(null);
 OneSignal.Open(args[0]);

@@ -23,6 +23,6 @@ public class Notification : MonoBehaviour
     {
         // Takes the link sent with the tapped notification.
         string url = result.notification.payload.launchURL;
-        Application.OpenURL(url);
+        if (url != null) Application.OpenURL(url);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts, GameController and the example use.
+// Stand-in for the Unity engine: only what the project uses.
 using System;
 using System.IO;
 using System.Reflection;
@@ -24,9 +24,9 @@ namespace UnityEngine
     public static class Resources
     {
         public static object Load(string path) =>
-            File.Exists($"Resources/{path}.txt") ? new TextAsset { text = File.ReadAllText($"Resources/{path}.txt") } : null;
+            File.Exists(path = $"Resources/{path}.txt") ? new TextAsset { text = File.ReadAllText(path) } : null;
     }
-    public static class Application { public static void OpenURL(string url) => Console.WriteLine("Opening " + url); }
+    public static class Application { public static void OpenURL(string url) => Console.WriteLine("Opening " + (url ?? throw new ArgumentNullException())); }
 }
 
 namespace UnityEngine.UI
